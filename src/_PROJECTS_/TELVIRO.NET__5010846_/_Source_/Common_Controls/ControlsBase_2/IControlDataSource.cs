@@ -1,0 +1,17 @@
+using System.Data;
+
+namespace Telviro.Common.CommonControls.Base
+{
+	#region // public interface IControlDataSource
+
+	public interface IControlDataSource
+	{
+		DataSet GetMainDataSet();
+
+		DataSet GetDataSet( string i_sDataSourceId );
+		DataView GetDataView( string i_sDataSourceId );
+		DataTable GetDataTable( string i_sDataSourceId );
+	}
+
+	#endregion
+}
