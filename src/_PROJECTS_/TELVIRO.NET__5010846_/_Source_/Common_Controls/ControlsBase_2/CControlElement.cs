@@ -106,7 +106,7 @@ namespace Telviro.Common.CommonControls.Base
 		#region public GetHashCode()
 		public override int GetHashCode()
 		{
-			int iHashCode = m_oControl.GetHashCode();
+			int iHashCode = (m_oControl.p_sName ?? string.Empty).GetHashCode();
 			if (m_sElementId != null)
 				iHashCode ^= m_sElementId.GetHashCode();
 			return iHashCode;
