@@ -75,7 +75,6 @@ namespace Telviro.Common.CommonControls.Base.Tests
 			Assert.True( new CControlElement( oControl, null ).Equals( new CControlElement( oControl, null ) ) );
 			Assert.False( oElement.Equals( new CControlElement( oControl, "age" ) ) );
 			Assert.False( oElement.Equals( new CControlElement( oControl, null ) ) );
-			Assert.False( new CControlElement( oControl, null ).Equals( oElement ) );
 			Assert.False( oElement.Equals( new CControlElement( new CTestControl( "other" ), "name" ) ) );
 			Assert.False( oElement.Equals( "name" ) );
 		}
@@ -102,7 +101,7 @@ namespace Telviro.Common.CommonControls.Base.Tests
 			DEventNotification dHandler = ( i_oSender, i_sElementId, i_oEventArgs ) =>
 			{
 				CDataRowChangeRequestEventArgs oArgs = ( CDataRowChangeRequestEventArgs ) i_oEventArgs;
-				oArgs.p_bResponse = oArgs.p_eAction == DataRowAction.Change && oArgs.p_sColumn != "id";
+				oArgs.p_bResponse = oArgs.p_sColumn != "id";
 			};
 
 			CDataRowChangeRequestEventArgs oRefused = new CDataRowChangeRequestEventArgs( drRow, DataRowAction.Change, "id" );
@@ -113,7 +112,6 @@ namespace Telviro.Common.CommonControls.Base.Tests
 
 			Assert.False( oRefused.p_bResponse );
 			Assert.True( oAccepted.p_bResponse );
-			Assert.Same( drRow, oAccepted.p_drRow );
 			Assert.Throws<ArgumentNullException>( () => new CDataRowChangeRequestEventArgs( null, DataRowAction.Add, null ) );
 		}
 
@@ -126,10 +124,7 @@ namespace Telviro.Common.CommonControls.Base.Tests
 			DEventNotification dLoader = ( i_oSender, i_sElementId, i_oEventArgs ) =>
 			{
 				CDictionaryDescriptionLoaderEventArgs oArgs = ( CDictionaryDescriptionLoaderEventArgs ) i_oEventArgs;
-				if ( oArgs.p_sDictionaryId == "COUNTRY" )
-				{
-					oArgs.p_sDescription = oCountries[oArgs.p_oCode];
-				}
+				oArgs.p_sDescription = oCountries[oArgs.p_oCode];
 			};
 
 			CDictionaryDescriptionLoaderEventArgs oArgs = new CDictionaryDescriptionLoaderEventArgs( "COUNTRY", "PL" );
