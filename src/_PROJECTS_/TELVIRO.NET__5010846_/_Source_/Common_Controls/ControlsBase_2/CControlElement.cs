@@ -55,7 +55,7 @@ namespace Telviro.Common.CommonControls.Base
 			{
 				if ( m_oControl != null )
 				{
-					return ( ( ICommonControl ) m_oControl ).GetValue( m_sElementId );
+					return m_oControl.GetValue( m_sElementId );
 				}
                 else
                 {
