@@ -83,33 +83,24 @@ namespace Telviro.Common.CommonControls.Base
 				return false;
 			}
 
-			bool bEqual = m_oControl.p_sName == oControlElement.m_oControl.p_sName;
-			if (!bEqual)
+			if (m_oControl.p_sName != oControlElement.m_oControl.p_sName)
 			{
 				return false;
 			}
 
-			if ((m_sElementId == null) != (oControlElement.m_sElementId == null))
-			{
-				return false;
-			}
-			if (m_sElementId == null)
-			{
-				return true;
-			}
 			return m_sElementId == oControlElement.m_sElementId;
 		}
 		
 		#endregion
 		//*************************************************
 		
-		#region public GetHashCode()
+		#region // public GetHashCode()
 		public override int GetHashCode()
 		{
-			int iHashCode = (m_oControl.p_sName ?? string.Empty).GetHashCode();
+			int nHashCode = (m_oControl.p_sName ?? string.Empty).GetHashCode();
 			if (m_sElementId != null)
-				iHashCode ^= m_sElementId.GetHashCode();
-			return iHashCode;
+				nHashCode ^= m_sElementId.GetHashCode();
+			return nHashCode;
 		}
 		#endregion
 		//*************************************************
